@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Web;
-using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
@@ -219,15 +217,6 @@ namespace lrrmodrcpt.Tests
             Assert.False(result);
         }
 
-        private static HttpContext NewContext()
-        {
-            var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test",
-                new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true,
-                HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            return context;
-        }
-
         [Theory, MemberData(nameof(Classes))]
         public void FillMessageObject(string className)
         {
@@ -235,12 +224,12 @@ namespace lrrmodrcpt.Tests
             MethodInfo fill = callout.GetType().GetMethod("FillMessageObject");
             try
             {
-                HttpContext.Current = NewContext();
+                HttpContext.Current = ScreenHost.Program.NewSessionContext();
                 HttpContext.Current.Session["SessionManager"] = sm;
                 fill.Invoke(callout, new object[] { "method", "ILBO0001", "text" });
                 Assert.Equal(new[] { "ILBO0001", "text", "method", "", "5" }, Assert.Single(((MessageList)msg).Messages));
 
-                HttpContext.Current = NewContext();
+                HttpContext.Current = ScreenHost.Program.NewSessionContext();
                 fill.Invoke(callout, new object[] { "method", "ILBO0001", "text" });
                 HttpContext.Current = null;
                 fill.Invoke(callout, new object[] { "method", "ILBO0001", "text" });
