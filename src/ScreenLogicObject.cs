@@ -1790,9 +1790,7 @@ namespace lrrmodrcpt_
             }
             catch (System.Exception ex)
             {
-                // This hook logs under PreProcess1 text and ILBO0011 even though it belongs to the
-                // PreProcess2 stage, so its messages appear under that code.
-                FillMessageObject("lrrmodrcpttcd : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcpttcd : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1804,7 +1802,7 @@ namespace lrrmodrcpt_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("lrrmodrcpttcd : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcpttcd : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1914,9 +1912,7 @@ namespace lrrmodrcpt_
             }
             catch (System.Exception ex)
             {
-                // This hook logs under PreProcess1 text and ILBO0011 even though it belongs to the
-                // PreProcess3 stage.
-                FillMessageObject("lrrmodrcpttcd : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcpttcd : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1928,7 +1924,7 @@ namespace lrrmodrcpt_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject("lrrmodrcpttcd : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcpttcd : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

@@ -1377,10 +1377,6 @@ namespace lrrmodrcpt_
             }
         }
 
-        /// <summary>
-        /// The message posted from this PreProcess2 stage uses code ILBO0011 and names
-        /// PreProcess1(), not ILBO0012.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1389,7 +1385,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                FillMessageObject("lrrmodrcptent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1402,7 +1398,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                FillMessageObject("lrrmodrcptent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1483,10 +1479,6 @@ namespace lrrmodrcpt_
             }
         }
 
-        /// <summary>
-        /// The message posted from this PreProcess3 stage uses code ILBO0011 and names
-        /// PreProcess1(), not ILBO0013.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1495,7 +1487,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                FillMessageObject("lrrmodrcptent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1508,7 +1500,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                FillMessageObject("lrrmodrcptent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1802,9 +1802,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                // This reports under PreProcess1 with code ILBO0011 even though it is the
-                // PreProcess2 hook. Messages from this method carry PreProcess1's label and code.
-                FillMessageObject("lrrmodrcptmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
@@ -1818,7 +1816,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                FillMessageObject("lrrmodrcptmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
@@ -1953,9 +1951,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                // This reports under PreProcess1 with code ILBO0011 even though it is the
-                // PreProcess3 hook. Messages from this method carry PreProcess1's label and code.
-                FillMessageObject("lrrmodrcptmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
@@ -1969,7 +1965,7 @@ namespace lrrmodrcpt_
             }
             catch (Exception ex)
             {
-                FillMessageObject("lrrmodrcptmain : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("lrrmodrcptmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
